@@ -3,6 +3,7 @@ using System.Windows.Forms;
  
 using System.Data.Sql;
 using System.Data.SqlClient;
+using System.Configuration;
 namespace otomasione_edari
 {
     public partial class exitkala : Form
@@ -20,7 +21,7 @@ namespace otomasione_edari
         /// around its own command, so an exception between Open and Close leaves it open and the
         /// next Open throws.
         /// </summary>
-        public static SqlConnection conn = new SqlConnection(@"Data Source=.\SQLEXPRESS;AttachDbFilename=|DataDirectory|\otomasioneedari.mdf;Integrated Security=True;User Instance=True");
+        public static SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings["otomasioneedari"].ConnectionString);
         /// <summary>
         /// Shared command on that connection; each handler overwrites its CommandText and clears
         /// its Parameters before use.

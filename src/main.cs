@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using System.Globalization;
+using System.Configuration;
 namespace otomasione_edari
 {
     public partial class main : Form
@@ -17,7 +18,7 @@ namespace otomasione_edari
         /// One connection and one command are public static and shared; each use must Open and then
         /// Close, because opening it while already open throws.
         /// </summary>
-        public static SqlConnection conn = new SqlConnection("Data Source=.\\SQLEXPRESS;AttachDbFilename=|DataDirectory|\\otomasioneedari.mdf;Integrated Security=True;User Instance=True");
+        public static SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings["otomasioneedari"].ConnectionString);
         public static SqlCommand cmd = new SqlCommand("", conn);
 
         private void main_Load(object sender, EventArgs e)
@@ -52,6 +53,10 @@ namespace otomasione_edari
                 s = reader[0].ToString();
             }
             conn.Close();
+            if (s != "")
+            {
+                panel1.BackgroundImage = Image.FromFile(s);
+            }
         }
 
         private void timer1_Tick(object sender, EventArgs e)
@@ -155,16 +160,14 @@ namespace otomasione_edari
             op.Filter = "(*.JPG)|*.JPG";
             op.ShowDialog();
            
-            // This update has no WHERE clause, so every config row gets the same path. It also
-            // runs when the dialog is cancelled, storing an empty string.
-            SqlCommand update = new SqlCommand("UPDATE    config SET    backgrond = @backgrond", conn);
-            update.Parameters.Add("@backgrond", SqlDbType.NVarChar).Value = op.FileName.ToString();
-           conn.Open();
-            update.ExecuteNonQuery();
-            conn.Close();
-            // The empty check guards only the image load, not the database write above.
             if (op.FileName.ToString() != "")
             {
+                // This update has no WHERE clause, so every config row gets the same path.
+                SqlCommand update = new SqlCommand("UPDATE    config SET    backgrond = @backgrond", conn);
+                update.Parameters.Add("@backgrond", SqlDbType.NVarChar).Value = op.FileName.ToString();
+                conn.Open();
+                update.ExecuteNonQuery();
+                conn.Close();
                 // Image.FromFile keeps the file open while the image is in use.
                 panel1.BackgroundImage = Image.FromFile(op.FileName.ToString());
             
