@@ -34,13 +34,13 @@ namespace otomasione_edari.Tests
         {
             bool opened = false;
             Ui.When(f => f is chenguser, f => Ui.Click(f, "btncancel"));
-            System.Windows.Forms.Timer main = Ui.When(f => f is main, f =>
+            Ui.When(f => f is main, f =>
             {
                 opened = true;
                 f.Dispose();
             });
             Start();
-            main.Dispose();
+            Ui.StopWaiting();
             Assert.False(opened);
         }
 

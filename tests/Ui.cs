@@ -33,11 +33,13 @@ namespace otomasione_edari.Tests
             Get<Control>(owner, field).Text = text;
         }
 
+        private static readonly List<System.Windows.Forms.Timer> Waiting = new List<System.Windows.Forms.Timer>();
+
         /// <summary>
         /// Once a shown form that match picks is open, runs act on it. A timer of this thread
         /// looks for it, so it also runs while a modal dialog or message box waits.
         /// </summary>
-        public static System.Windows.Forms.Timer When(Func<Form, bool> match, Action<Form> act)
+        public static void When(Func<Form, bool> match, Action<Form> act)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate
@@ -45,12 +47,20 @@ namespace otomasione_edari.Tests
                 Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && match(f));
                 if (form != null)
                 {
+                    Waiting.Remove(timer);
                     timer.Dispose();
                     act(form);
                 }
             };
             timer.Start();
-            return timer;
+            Waiting.Add(timer);
+        }
+
+        /// <summary>Stops waiting for the forms that did not open.</summary>
+        public static void StopWaiting()
+        {
+            Waiting.ForEach(t => t.Dispose());
+            Waiting.Clear();
         }
 
         /// <summary>Answers the next message box and notes its caption in the list returned.</summary>
