@@ -105,4 +105,19 @@ namespace otomasione_edari.otomasioneedariDataSet3TableAdapters
     {
         public sematTableAdapter() : base("semat") { }
     }
+
+    public class typeTableAdapter : TableAdapter
+    {
+        public typeTableAdapter() : base("type") { }
+    }
+
+    public class soft_bankTableAdapter : TableAdapter
+    {
+        public soft_bankTableAdapter() : base("soft_bank") { }
+    }
+
+    public class tellbookTableAdapter : TableAdapter
+    {
+        public tellbookTableAdapter() : base("tellbook") { }
+    }
 }

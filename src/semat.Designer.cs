@@ -15,21 +15,132 @@ namespace otomasione_edari
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.otomasioneedariDataSet3 = new otomasione_edari.otomasioneedariDataSet3();
+            this.sematBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.sematTableAdapter = new otomasione_edari.otomasioneedariDataSet3TableAdapters.sematTableAdapter();
+            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.codesematDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.sematDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.bakhshDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.btnnew = new System.Windows.Forms.Button();
+            this.btnsave = new System.Windows.Forms.Button();
+            ((System.ComponentModel.ISupportInitialize)(this.otomasioneedariDataSet3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sematBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            this.panel1.SuspendLayout();
             this.SuspendLayout();
+            // 
+            // otomasioneedariDataSet3
+            // 
+            this.otomasioneedariDataSet3.DataSetName = "otomasioneedariDataSet3";
+            this.otomasioneedariDataSet3.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // sematBindingSource
+            // 
+            this.sematBindingSource.DataMember = "semat";
+            this.sematBindingSource.DataSource = this.otomasioneedariDataSet3;
+            // 
+            // sematTableAdapter
+            // 
+            this.sematTableAdapter.ClearBeforeFill = true;
+            // 
+            // dataGridView1
+            // 
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.AutoGenerateColumns = false;
+            this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.codesematDataGridViewTextBoxColumn,
+            this.sematDataGridViewTextBoxColumn,
+            this.bakhshDataGridViewTextBoxColumn});
+            this.dataGridView1.DataSource = this.sematBindingSource;
+            this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridView1.Location = new System.Drawing.Point(0, 0);
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.Size = new System.Drawing.Size(650, 320);
+            this.dataGridView1.TabIndex = 0;
+            // 
+            // codesematDataGridViewTextBoxColumn
+            // 
+            this.codesematDataGridViewTextBoxColumn.DataPropertyName = "code_semat";
+            this.codesematDataGridViewTextBoxColumn.HeaderText = "کد سمت";
+            this.codesematDataGridViewTextBoxColumn.Name = "codesematDataGridViewTextBoxColumn";
+            // 
+            // sematDataGridViewTextBoxColumn
+            // 
+            this.sematDataGridViewTextBoxColumn.DataPropertyName = "semat";
+            this.sematDataGridViewTextBoxColumn.HeaderText = "سمت";
+            this.sematDataGridViewTextBoxColumn.Name = "sematDataGridViewTextBoxColumn";
+            // 
+            // bakhshDataGridViewTextBoxColumn
+            // 
+            this.bakhshDataGridViewTextBoxColumn.DataPropertyName = "bakhsh";
+            this.bakhshDataGridViewTextBoxColumn.HeaderText = "بخش";
+            this.bakhshDataGridViewTextBoxColumn.Name = "bakhshDataGridViewTextBoxColumn";
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.btnnew);
+            this.panel1.Controls.Add(this.btnsave);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel1.Location = new System.Drawing.Point(0, 320);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(650, 30);
+            this.panel1.TabIndex = 1;
+            // 
+            // btnnew
+            // 
+            this.btnnew.Location = new System.Drawing.Point(3, 3);
+            this.btnnew.Name = "btnnew";
+            this.btnnew.Size = new System.Drawing.Size(75, 23);
+            this.btnnew.TabIndex = 0;
+            this.btnnew.Text = "جدید";
+            this.btnnew.UseVisualStyleBackColor = true;
+            this.btnnew.Click += new System.EventHandler(this.btnnew_Click);
+            // 
+            // btnsave
+            // 
+            this.btnsave.Location = new System.Drawing.Point(84, 3);
+            this.btnsave.Name = "btnsave";
+            this.btnsave.Size = new System.Drawing.Size(75, 23);
+            this.btnsave.TabIndex = 1;
+            this.btnsave.Text = "ذخیره";
+            this.btnsave.UseVisualStyleBackColor = true;
+            this.btnsave.Click += new System.EventHandler(this.btnsave_Click);
             // 
             // semat
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(500, 300);
+            this.ClientSize = new System.Drawing.Size(650, 350);
+            this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.panel1);
             this.Name = "semat";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.RightToLeftLayout = true;
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "سمت";
+            this.Load += new System.EventHandler(this.semat_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.otomasioneedariDataSet3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sematBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            this.panel1.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
+
+        private otomasioneedariDataSet3 otomasioneedariDataSet3;
+        private System.Windows.Forms.BindingSource sematBindingSource;
+        private otomasione_edari.otomasioneedariDataSet3TableAdapters.sematTableAdapter sematTableAdapter;
+        private System.Windows.Forms.DataGridView dataGridView1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn codesematDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn sematDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn bakhshDataGridViewTextBoxColumn;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Button btnnew;
+        private System.Windows.Forms.Button btnsave;
     }
 }
