@@ -70,8 +70,12 @@ namespace otomasione_edari.Tests
             chenguser signIn = Application.OpenForms.OfType<chenguser>().Single();
             Assert.Equal("تعویض کاربر", signIn.Text);
             Ui.SignIn(signIn, "reza", "1234");
-            Ui.Pump(500);
-            Assert.Equal("رضا" + "احمدی", Ui.Get<ToolStripStatusLabel>(form, "toolStripStatusLabel7").Text);
+            ToolStripStatusLabel status = Ui.Get<ToolStripStatusLabel>(form, "toolStripStatusLabel7");
+            for (int i = 0; i < 50 && status.Text != "رضا" + "احمدی"; i++)
+            {
+                Ui.Pump(100);
+            }
+            Assert.Equal("رضا" + "احمدی", status.Text);
             form.Dispose();
         }
 
