@@ -22,11 +22,6 @@ namespace otomasione_edari
 
         public bool ClearBeforeFill { get; set; }
 
-        public static SqlConnection Connection()
-        {
-            return new SqlConnection(ConfigurationManager.ConnectionStrings["otomasioneedari"].ConnectionString);
-        }
-
         public int Fill(DataTable dataTable)
         {
             if (this.ClearBeforeFill)
@@ -43,7 +38,7 @@ namespace otomasione_edari
 
         private SqlDataAdapter Adapter(DataTable dataTable)
         {
-            SqlConnection conn = Connection();
+            SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings["otomasioneedari"].ConnectionString);
             DataColumn[] all = dataTable.Columns.Cast<DataColumn>().ToArray();
             string select = "SELECT " + string.Join(", ", all.Select(c => "[" + c.ColumnName + "]")) + " FROM [" + this.table + "]";
             SqlDataAdapter adapter = new SqlDataAdapter(select, conn);
