@@ -14,18 +14,43 @@ namespace otomasione_edari
         public static void Add(DataGridView grid, BindingSource rows, DataTable table)
         {
             rows.EndEdit();
-            DataRow row = table.NewRow();
-            foreach (DataColumn key in table.PrimaryKey)
+            int position = Unfilled(rows, table);
+            if (position < 0)
             {
-                if (key.DataType == typeof(string))
+                DataRow row = table.NewRow();
+                foreach (DataColumn key in table.PrimaryKey)
                 {
-                    row[key] = "";
+                    if (key.DataType == typeof(string))
+                    {
+                        row[key] = "";
+                    }
+                }
+                table.Rows.Add(row);
+                grid.DataSource = null;
+                grid.DataSource = rows;
+                position = rows.Count - 1;
+            }
+            rows.Position = position;
+        }
+
+        /// <summary>
+        /// Where the row stands whose text key is still empty, or -1. Like the grid's own new row,
+        /// there is only one such row: a second would clash with it on the key.
+        /// </summary>
+        private static int Unfilled(BindingSource rows, DataTable table)
+        {
+            for (int i = 0; i < rows.Count; i++)
+            {
+                DataRow row = ((DataRowView)rows[i]).Row;
+                foreach (DataColumn key in table.PrimaryKey)
+                {
+                    if (key.DataType == typeof(string) && "".Equals(row[key]))
+                    {
+                        return i;
+                    }
                 }
             }
-            table.Rows.Add(row);
-            grid.DataSource = null;
-            grid.DataSource = rows;
-            rows.Position = rows.Count - 1;
+            return -1;
         }
     }
 }

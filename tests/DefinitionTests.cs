@@ -36,6 +36,7 @@ namespace otomasione_edari.Tests
         {
             Form form = (Form)Activator.CreateInstance(formType);
             form.Show();
+            Ui.Click(form, "btnnew");
             DataRowView row = Add(form, table, key, "j" + table, column, "یک");
             Ui.Click(form, "btnsave");
             Assert.Equal("یک", Stored(table, column, key, "j" + table));
