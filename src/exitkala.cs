@@ -18,8 +18,8 @@ namespace otomasione_edari
         }
         /// <summary>
         /// One connection shared by every instance of this form; each handler opens and closes it
-        /// around its own command, so an exception between Open and Close leaves it open and the
-        /// next Open throws.
+        /// around its own command. Opening it while already open throws, so btninsert_Click closes
+        /// it in a finally block: an insert the server refuses does not leave it open.
         /// </summary>
         public static SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings["otomasioneedari"].ConnectionString);
         /// <summary>
@@ -124,18 +124,24 @@ namespace otomasione_edari
             // The connection is opened before the confirmation prompt, so it stays open while the
             // dialog waits, including when the user answers No.
             conn.Open();
-            DialogResult result = DialogResult.None;
-            result = MessageBox.Show(" کالا مورد نظر ارسال شود؟ ", "ثبت", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            if (result == DialogResult.Yes)
-                if (cmd.ExecuteNonQuery() == 1)
-                {
-                    this.senkala_anbar_sematnextTableAdapter.Fill(this.otomasioneedariDataSet4.senkala_anbar_sematnext);
-                    // Rebinding replaces the designer binding source, so the grid now shows the
-                    // sematnext table directly.
-                    dataGridView1.DataSource = this.otomasioneedariDataSet4.senkala_anbar_sematnext;
-                    meghdarTextBox.Text = "";
-                }
-            conn.Close();
+            try
+            {
+                DialogResult result = DialogResult.None;
+                result = MessageBox.Show(" کالا مورد نظر ارسال شود؟ ", "ثبت", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (result == DialogResult.Yes)
+                    if (cmd.ExecuteNonQuery() == 1)
+                    {
+                        this.senkala_anbar_sematnextTableAdapter.Fill(this.otomasioneedariDataSet4.senkala_anbar_sematnext);
+                        // Rebinding replaces the designer binding source, so the grid now shows the
+                        // sematnext table directly.
+                        dataGridView1.DataSource = this.otomasioneedariDataSet4.senkala_anbar_sematnext;
+                        meghdarTextBox.Text = "";
+                    }
+            }
+            finally
+            {
+                conn.Close();
+            }
             cmd.Parameters.Clear();
         }
     }

@@ -63,7 +63,8 @@ namespace otomasione_edari
         {
             // The timer ticks every 1000 ms; fields are not padded, so a time like 9:05:03 shows
             // as 9:5:3.
-            toolStripStatusLabel2.Text =System.DateTime.Now.Hour+":"+System.DateTime.Now.Minute+":"+System.DateTime.Now.Second;
+            DateTime now = System.DateTime.Now;
+            toolStripStatusLabel2.Text =now.Hour+":"+now.Minute+":"+now.Second;
         }
 
         private void main_FormClosing(object sender, FormClosingEventArgs e)
@@ -168,8 +169,12 @@ namespace otomasione_edari
                 conn.Open();
                 update.ExecuteNonQuery();
                 conn.Close();
-                // Image.FromFile keeps the file open while the image is in use.
+                // Image.FromFile keeps the file open while the image is in use, so the picture
+                // it replaces is disposed.
+                Image old = panel1.BackgroundImage;
                 panel1.BackgroundImage = Image.FromFile(op.FileName.ToString());
+                if (old != null)
+                    old.Dispose();
             
             }
         }

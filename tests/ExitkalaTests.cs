@@ -1,11 +1,12 @@
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
 namespace otomasione_edari.Tests
 {
-    /// <summary>Goods exit (J15) on the form as main opens it.</summary>
+    /// <summary>Goods exit (J15) on the form as main opens it; a quantity that is no number is refused.</summary>
     [Collection("program")]
     public class ExitkalaTests
     {
@@ -22,6 +23,9 @@ namespace otomasione_edari.Tests
             Ui.Get<ComboBox>(form, "cmbcodekala").SelectedValue = "k15";
             Ui.Get<ComboBox>(form, "cmbcodeanbar").SelectedValue = "a15";
             Ui.Get<ComboBox>(form, "cmbbakhsh_code").SelectedValue = "s15";
+            Ui.Type(form, "meghdarTextBox", "هفت");
+            Ui.Answer(DialogResult.Yes);
+            Assert.Throws<SqlException>(() => Ui.Click(form, "btninsert"));
             Ui.Type(form, "meghdarTextBox", "7");
             Ui.Answer(DialogResult.Yes);
             Ui.Click(form, "btninsert");
