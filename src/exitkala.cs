@@ -126,8 +126,7 @@ namespace otomasione_edari
             conn.Open();
             try
             {
-                DialogResult result = DialogResult.None;
-                result = MessageBox.Show(" کالا مورد نظر ارسال شود؟ ", "ثبت", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult result = MessageBox.Show(" کالا مورد نظر ارسال شود؟ ", "ثبت", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                     if (cmd.ExecuteNonQuery() == 1)
                     {

@@ -63,7 +63,7 @@ namespace otomasione_edari
         {
             // The timer ticks every 1000 ms; fields are not padded, so a time like 9:05:03 shows
             // as 9:5:3.
-            DateTime now = System.DateTime.Now;
+            DateTime now = DateTime.Now;
             toolStripStatusLabel2.Text =now.Hour+":"+now.Minute+":"+now.Second;
         }
 
@@ -161,18 +161,18 @@ namespace otomasione_edari
             op.Filter = "(*.JPG)|*.JPG";
             op.ShowDialog();
            
-            if (op.FileName.ToString() != "")
+            if (op.FileName != "")
             {
                 // This update has no WHERE clause, so every config row gets the same path.
                 SqlCommand update = new SqlCommand("UPDATE    config SET    backgrond = @backgrond", conn);
-                update.Parameters.Add("@backgrond", SqlDbType.NVarChar).Value = op.FileName.ToString();
+                update.Parameters.Add("@backgrond", SqlDbType.NVarChar).Value = op.FileName;
                 conn.Open();
                 update.ExecuteNonQuery();
                 conn.Close();
                 // Image.FromFile keeps the file open while the image is in use, so the picture
                 // it replaces is disposed.
                 Image old = panel1.BackgroundImage;
-                panel1.BackgroundImage = Image.FromFile(op.FileName.ToString());
+                panel1.BackgroundImage = Image.FromFile(op.FileName);
                 if (old != null)
                     old.Dispose();
             
