@@ -6,7 +6,7 @@ using Xunit;
 
 namespace otomasione_edari.Tests
 {
-    /// <summary>Positions, software bank, warehouses, goods groups, goods and phone book (J7, J10-J13, J17).</summary>
+    /// <summary>Positions, software bank, warehouses, goods groups, goods and phone book.</summary>
     [Collection("program")]
     public class DefinitionTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace otomasione_edari.Tests
 {
-    /// <summary>Password change, employee registration and the employee report (J5, J8, J9).</summary>
+    /// <summary>Password change, employee registration and the employee report.</summary>
     [Collection("program")]
     public class EmployeeTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace otomasione_edari.Tests
 {
-    /// <summary>Goods exit (J15) on the form as main opens it; a quantity that is no number is refused.</summary>
+    /// <summary>Goods exit on the form as main opens it; a quantity that is no number is refused.</summary>
     [Collection("program")]
     public class ExitkalaTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace otomasione_edari.Tests
 {
-    /// <summary>The main window, its background picture and the calendar (J2, J3, J16).</summary>
+    /// <summary>The main window, its background picture and the calendar.</summary>
     [Collection("program")]
     public class MainTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace otomasione_edari.Tests
 {
-    /// <summary>Sign in, switch user and exit (J1, J4, J6), from the program's start.</summary>
+    /// <summary>Sign in, switch user and exit, from the program's start.</summary>
     [Collection("program")]
     public class ProgramTests
     {

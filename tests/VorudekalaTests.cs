@@ -6,7 +6,7 @@ using Xunit;
 
 namespace otomasione_edari.Tests
 {
-    /// <summary>Goods entry (J14).</summary>
+    /// <summary>Goods entry.</summary>
     [Collection("program")]
     public class VorudekalaTests
     {
