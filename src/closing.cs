@@ -13,12 +13,16 @@ namespace otomasione_edari
         private void btnyes_Click(object sender, EventArgs e)
         {
             // main cancels every FormClosing, so the program ends by closing its windows without
-            // asking them. That waits until this dialog's own message loop has ended, which would
-            // otherwise take the quit message for itself.
+            // asking them. That waits until this dialog's own message loop has ended and hidden it,
+            // as that loop would otherwise take the quit message for itself.
             this.DialogResult = DialogResult.Yes;
             EventHandler exit = null;
             exit = delegate
             {
+                if (this.Visible)
+                {
+                    return;
+                }
                 Application.Idle -= exit;
                 Application.ExitThread();
             };
